@@ -5,7 +5,6 @@ using Kernel.Data;
 using Kernel.Type;
 using Kernel.Controls;
 using Kernel.Edit;
-using BaseFormManager;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
