@@ -251,6 +251,12 @@ namespace DevExpress.XtraGrid.Views.Base {
         /// there, else on the same row number. Each refill raises FocusedRowChanged.
         /// </summary>
         internal void RefreshData() {
+            if (FPushing) {
+                // The table is still storing an edit, and then moves on by itself (Tab, Enter, a
+                // click): the refill waits until it is done, so that the rows do not move under it.
+                Table.BeginInvoke(new MethodInvoker(RefreshData));
+                return;
+            }
             object focused = GetFocusedRow();
             IList list = GridControl.DataSource as IList;
             FRows.Clear();
@@ -297,12 +303,7 @@ namespace DevExpress.XtraGrid.Views.Base {
         private void SetFocusedRowHandle(int aRowHandle, bool aAlwaysRaise) {
             int prev = FFocusedRowHandle;
             FFocusedRowHandle = aRowHandle;
-            // The table cannot move its current cell while it is storing an edit; it follows later.
-            if (!FPushing) {
-                SyncCurrentCell();
-            } else if (Table.IsHandleCreated) {
-                Table.BeginInvoke(new MethodInvoker(SyncCurrentCell));
-            }
+            SyncCurrentCell();
             if ((aAlwaysRaise || (prev != aRowHandle)) && (FocusedRowChanged != null)) {
                 FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, aRowHandle));
             }

@@ -90,6 +90,7 @@ namespace MeasureUnits.Tests {
         /// <summary>What the dialog does when the mouse enters its toolbar: posts the open editor.</summary>
         public void Post() {
             Form.MUs.ItemMeasureUnits.CloseActiveEditor();
+            Application.DoEvents();
         }
 
         /// <summary>The dialog updates its buttons when the application is idle.</summary>
@@ -101,7 +102,6 @@ namespace MeasureUnits.Tests {
         public void Type(string aGrid, int aColumn, string aText) {
             DataGridView table = Table(aGrid);
             Post();
-            Application.DoEvents();
             table.CurrentCell = table[aColumn, View(aGrid).FocusedRowHandle];
             table.BeginEdit(true);
             table.EditingControl.Text = aText;
