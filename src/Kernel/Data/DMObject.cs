@@ -27,6 +27,11 @@ namespace Kernel.Data {
             return value;
         }
 
+        /// <summary>The attribute's type: that of its value (the class's default until one is read), else string.</summary>
+        internal System.Type GetValueType(string aCode) {
+            return (GetValue(aCode) ?? "").GetType();
+        }
+
         /// <summary>Sets the value through the DataManager, as an undoable modification.</summary>
         public void SetValue(string aCode, object aValue) {
             DataManager.SetValue(this, aCode, aValue);
@@ -49,7 +54,7 @@ namespace Kernel.Data {
         }
 
         public override PropertyDescriptorCollection GetProperties() {
-            return new PropertyDescriptorCollection(Values.Select(v => new ValueDescriptor(v.Key, (v.Value ?? "").GetType())).ToArray());
+            return new PropertyDescriptorCollection(Values.Keys.Select(code => new ValueDescriptor(code, GetValueType(code))).ToArray());
         }
 
         public override string ToString() {

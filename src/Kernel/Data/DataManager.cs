@@ -113,8 +113,7 @@ namespace Kernel.Data {
             foreach (XElement element in aElement.Elements()) {
                 DMObject o = NewObject(element.Name.LocalName, aList);
                 foreach (XAttribute attribute in element.Attributes().Where(a => a.Name != "Id")) {
-                    System.Type type = (o.GetValue(attribute.Name.LocalName) ?? "").GetType();
-                    o.Values[attribute.Name.LocalName] = Convert.ChangeType(attribute.Value, type, CultureInfo.InvariantCulture);
+                    o.Values[attribute.Name.LocalName] = Convert.ChangeType(attribute.Value, o.GetValueType(attribute.Name.LocalName), CultureInfo.InvariantCulture);
                 }
                 aIds[(string)element.Attribute("Id")] = o;
                 foreach (XElement child in element.Elements()) {
