@@ -136,6 +136,7 @@ namespace MeasureUnits
             string text = panel.Tag.ToString();
 
             using (Graphics g = panel.CreateGraphics())
+            using (SolidBrush backBrush = new SolidBrush(panel.BackColor), foreBrush = new SolidBrush(panel.ForeColor))
             {
                 int sizeY = Convert.ToInt32(g.MeasureString(text, panel.Font).Height);
                 int sizeX = Convert.ToInt32(g.MeasureString(text, panel.Font).Width);
@@ -143,8 +144,8 @@ namespace MeasureUnits
                 // 60 wide the offset is 15.
                 int dX = Convert.ToInt32((panel.Width - sizeX) / 2);
                 int dY = Convert.ToInt32((panel.Height - sizeY) / 2);
-                e.Graphics.FillRectangle(new SolidBrush(panel.BackColor), panel.DisplayRectangle);
-                e.Graphics.DrawString(text, panel.Font, new SolidBrush(panel.ForeColor), panel.DisplayRectangle.Left + dX, panel.DisplayRectangle.Top + dY);
+                e.Graphics.FillRectangle(backBrush, panel.DisplayRectangle);
+                e.Graphics.DrawString(text, panel.Font, foreBrush, panel.DisplayRectangle.Left + dX, panel.DisplayRectangle.Top + dY);
             }
 
         }
