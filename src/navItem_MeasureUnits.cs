@@ -40,9 +40,9 @@ namespace MeasureUnits
 
         private void SetMeasureCaption()
         {
-            Measure s = gridView_DM_Measures.GetFocusedRow() as Measure;
+            Measure m = gridView_DM_Measures.GetFocusedRow() as Measure;
             // Without a focused measure the group falls back to the plain caption.
-            gc_MeasureUnits.Text = (s != null) ? string.Format(MeasureCaption, s.Name.ToString()) : EmptyCaption;
+            gc_MeasureUnits.Text = (m != null) ? string.Format(MeasureCaption, m.Name) : EmptyCaption;
         }
 
         //=======================================================================
@@ -68,12 +68,12 @@ namespace MeasureUnits
 
             if (mu != null)
             {
-                Abbr = mu.Abbreviaty.ToString();
+                Abbr = mu.Abbreviaty;
                 // A measure may have no base unit yet; then the left side keeps "Y (?)" while the
                 // equations still use the focused unit's abbreviation.
                 if ((mu.Owner as Measure).GetLink(@"Measure_Base").Object != null)
                 {
-                    Mu_Description = string.Format(BaseMu_Description, ((mu.Owner as Measure).GetLink(@"Measure_Base").Object as MeasureUnit).Abbreviaty.ToString());
+                    Mu_Description = string.Format(BaseMu_Description, ((mu.Owner as Measure).GetLink(@"Measure_Base").Object as MeasureUnit).Abbreviaty);
                 }
                 // The formula is drawn as a fraction: the A/B expression above the separator and
                 // the C/D expression below it.
@@ -142,8 +142,8 @@ namespace MeasureUnits
                 int sizeX = Convert.ToInt32(g.MeasureString(text, panel.Font).Width);
                 // Integer division centres the text, rounding down; with a panel 91 wide and text
                 // 60 wide the offset is 15.
-                int dX = Convert.ToInt32((panel.Width - sizeX) / 2);
-                int dY = Convert.ToInt32((panel.Height - sizeY) / 2);
+                int dX = (panel.Width - sizeX) / 2;
+                int dY = (panel.Height - sizeY) / 2;
                 e.Graphics.FillRectangle(backBrush, panel.DisplayRectangle);
                 e.Graphics.DrawString(text, panel.Font, foreBrush, panel.DisplayRectangle.Left + dX, panel.DisplayRectangle.Top + dY);
             }
